@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using Object = UnityEngine.Object;
 
 [Serializable]
 public class fren : MonoBehaviour
@@ -13,10 +12,6 @@ public class fren : MonoBehaviour
 
 	[NonSerialized]
 	private bool drag;
-
-	public fren()
-	{
-	}
 
 	public virtual void Start()
 	{
